@@ -1,0 +1,7 @@
+namespace AnalyticalServiceLib.Models.ResponseModel
+{
+    class MarketStructure
+    {
+    }
+
+}

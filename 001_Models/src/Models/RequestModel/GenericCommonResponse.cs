@@ -1,0 +1,3 @@
+namespace AnalyticalServiceLib.Models.ResponseModel
+{
+}

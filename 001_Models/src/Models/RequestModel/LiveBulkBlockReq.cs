@@ -1,0 +1,7 @@
+namespace AnalyticalServiceLib.Models.RequestModel
+{
+    public class LiveBulkBlockReq
+    {
+        public int seg_id { get; set; }
+    }
+}

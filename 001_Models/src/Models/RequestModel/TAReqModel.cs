@@ -1,0 +1,6 @@
+namespace AnalyticalServiceLib.Models.RequestModel
+{
+   public class TAReqModel
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace AnalyticalServiceLib.Models.RequestModel
+{
+    public class GetScripsRequest
+    {
+        public int SecIdxCode { get; set; }
+    }
+
+    public class GetMWLNames
+    {
+    }
+}

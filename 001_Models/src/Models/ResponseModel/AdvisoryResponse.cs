@@ -1,0 +1,7 @@
+namespace AnalyticalServiceLib.Models.ResponseModel
+{
+   public class AdvisoryResponse
+    {
+        public string URL { get; set; }
+    }
+}

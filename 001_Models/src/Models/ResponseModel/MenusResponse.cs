@@ -1,0 +1,11 @@
+using AnalyticalServiceLib.Models.ResponseModel;
+
+namespace AnalyticalServiceLib.Models.ResponseModel
+{
+    class MenusResponse
+    {
+        public MenusResponse()
+        { }
+    }
+
+}

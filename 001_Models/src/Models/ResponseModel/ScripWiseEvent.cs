@@ -1,0 +1,8 @@
+namespace AnalyticalServiceLib.Models.ResponseModel
+{
+    public class ScripWiseEvent
+    {
+        public EarnCalDataResp[] EarningCalendar { get; set; }
+        public EcoCalDataResp[] EcoCalDataResps { get; set; }
+    }
+}

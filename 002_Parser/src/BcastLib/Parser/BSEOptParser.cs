@@ -1,0 +1,7 @@
+namespace BcastLib.Parser
+{
+    using AnalyticalServiceLib.Structures;
+    using BcastLib.DataRepository;
+    using BcastLib.Publisher;
+
+}

@@ -1,0 +1,287 @@
+using System;
+using System.Linq;
+using System.Data;
+using MySql.Data.MySqlClient;
+using System.Data.SqlClient;
+
+namespace SqlDataService
+{
+    public class MySqlSuite : IDataSuite
+    {
+        string SqlConString;
+        MySqlTransaction objtrans;
+        public MySqlSuite(string DBPath)
+        {
+            SqlConString = DBPath;
+        }
+        public System.Data.DataSet ExecuteQry(string Query)
+        {
+            using (MySqlConnection con = new MySqlConnection(SqlConString))
+            {
+
+                MySqlDataAdapter ad = new MySqlDataAdapter(Query, con);
+                try
+                {
+                    System.Data.DataSet ds = new System.Data.DataSet();
+                    ad.Fill(ds);
+                    return ds;
+
+                }
+                catch (Exception ex)
+                {
+                    ad.Dispose();
+                    con.Close();
+                    con.Dispose();
+                    throw ex;
+
+                }
+                finally
+                {
+                    ad.Dispose();
+                    con.Close();
+                    con.Dispose();
+
+                }
+            }
+        }
+        public int ExecuteNonQuery(string Query)
+        {
+            int iResutl = -1;
+            using (MySqlConnection SqliteCon = new MySqlConnection(SqlConString))
+            {
+                SqliteCon.Open();
+                MySqlCommand cmd = new MySqlCommand(Query);
+                try
+                {
+                    cmd.Connection = SqliteCon;
+                    iResutl = cmd.ExecuteNonQuery();
+                }
+                catch (Exception ex)
+                {
+                    SqliteCon.Close();
+                    SqliteCon.Dispose();
+                    cmd.Dispose();
+                    throw ex;
+
+                }
+                finally
+                {
+                    SqliteCon.Close();
+                    SqliteCon.Dispose();
+                    cmd.Dispose();
+                }
+            }
+            return iResutl;
+        }
+        public string ExecuteQryConvertToString(string Query)
+        {
+            string strResult = string.Empty;
+            System.Data.DataSet ds = new System.Data.DataSet();
+
+            using (MySqlConnection SqliteCon = new MySqlConnection(SqlConString))
+            {
+                SqliteCon.Open();
+
+                MySqlCommand cmd = new MySqlCommand(Query);
+                try
+                {
+                    cmd.Connection = SqliteCon;
+                    strResult = Convert.ToString(cmd.ExecuteScalar());
+                }
+                catch (Exception ex)
+                {
+                    SqliteCon.Close();
+                    SqliteCon.Dispose();
+                    cmd.Dispose();
+                    throw ex;
+                }
+                finally
+                {
+                    SqliteCon.Close();
+                    SqliteCon.Dispose();
+                    cmd.Dispose();
+                }
+            }
+            return strResult;
+        }
+        public void CloseConnection()
+        {
+            MySqlConnection SqliteCon = null;
+            try
+            {
+                if (SqliteCon != null && SqliteCon.State == System.Data.ConnectionState.Open)
+                {
+                    SqliteCon.Close();
+                }
+
+            }
+            catch (Exception ex) { throw ex; }
+            finally
+            {
+                if (SqliteCon != null)
+                    SqliteCon.Dispose();
+            }
+        }
+        public void SetConnectionString(string _connString)
+        {
+            this.SqlConString = _connString;
+        }
+        public int ExecuteCommitQry(string[] Query)
+        {
+
+            int iResutl = -1;
+            using (MySqlConnection SqliteCon = new MySqlConnection(SqlConString))
+            {
+                SqliteCon.Open();
+                this.objtrans = SqliteCon.BeginTransaction();
+                MySqlCommand cmd = null;
+                try
+                {
+
+
+                    foreach (string sqry in Query)
+                    {
+                        cmd = new MySqlCommand(sqry + ";", SqliteCon);
+                        cmd.Transaction = this.objtrans;
+                        iResutl = cmd.ExecuteNonQuery();
+                    }
+
+                    this.objtrans.Commit();
+
+
+                }
+                catch (Exception ex)
+                {
+                    this.objtrans.Rollback();
+
+                }
+                finally
+                {
+
+
+                    if (cmd != null)
+                        cmd.Dispose();
+                }
+            }
+            return iResutl;
+        }
+        public System.Data.DataSet ExecProcRetDataset(string ProcName, System.Collections.ArrayList paramnames, System.Collections.ArrayList paramvalues, int timeOut, out string errmsg)
+        {
+            System.Data.DataSet ds = new System.Data.DataSet();
+            MySqlCommand cmd = new MySqlCommand();
+            using (MySqlConnection con = new MySqlConnection(SqlConString))
+            {
+                try
+                {
+                    if (paramnames.Count != paramvalues.Count)
+                        throw new Exception("Parameter Names and Parameter Values do not Match");
+                    cmd.Connection = con;
+                    cmd.CommandTimeout = timeOut;
+                    cmd.CommandText = ProcName + ";";
+                    cmd.CommandType = CommandType.StoredProcedure;
+                    for (int i = 0; i < paramnames.Count; i++)
+                    {
+                        cmd.Parameters.Add(paramnames[i].ToString(), paramvalues[i]);
+                        cmd.Parameters[paramnames[i].ToString()].Direction = System.Data.ParameterDirection.Output;
+                    }
+                    MySqlDataAdapter dataAdapter = new MySqlDataAdapter(cmd);
+                    errmsg = "Successful";
+                    dataAdapter.Fill(ds);
+
+                }
+                catch (Exception ex)
+                {
+                    errmsg = ex.Message;
+
+                }
+                finally
+                {
+                    cmd.Dispose();
+                    if (con != null && con.State == System.Data.ConnectionState.Open)
+                    {
+                        con.Close();
+                        con.Dispose();
+                    }
+                }
+            }
+            return ds;
+
+        }
+        public string ExecuteQueryConvertItToString(string Qry)
+        {
+            string strResult = string.Empty;
+            System.Data.DataSet ds = new System.Data.DataSet();
+
+            using (MySqlConnection con = new MySqlConnection(SqlConString))
+            {
+                con.Open();
+
+                MySqlCommand cmd = new MySqlCommand(Qry);
+                try
+                {
+                    cmd.Connection = con;
+                    strResult = Convert.ToString(cmd.ExecuteScalar());
+                }
+                catch (Exception ex)
+                {
+                    con.Close();
+                    con.Dispose();
+                    cmd.Dispose(); throw ex;
+
+                }
+                finally
+                {
+                    con.Close();
+                    con.Dispose();
+                    cmd.Dispose();
+                }
+            }
+            return strResult;
+
+        }
+        public string ConnectionString()
+        {
+
+            return SqlConString;
+
+        }
+        public string oraExecProcRetString(string ProcName, System.Collections.ArrayList paramnames, System.Collections.ArrayList paramvalues)
+        {
+            throw new NotImplementedException();
+        }
+        public int oraExecProcRetInt(string ProcName, System.Collections.ArrayList paramnames, System.Collections.ArrayList paramvalues, out string errmsg)
+        {
+
+            throw new NotImplementedException();
+        }
+        public DataSet OraExecProcRetInt(string ProcName, System.Collections.ArrayList paramnames, System.Collections.ArrayList paramvalues, out string errmsg)
+        {
+            throw new NotImplementedException();
+        }
+        public System.Data.DataSet oraExecProcRetDataset(string ProcName, System.Collections.ArrayList paramnames, System.Collections.ArrayList paramvalues, out string errmsg)
+        {
+
+            throw new NotImplementedException();
+        }
+        public System.Data.DataSet oraExecInsertProc(string ProcName, System.Collections.ArrayList paramnames, System.Collections.ArrayList paramvalues, out string errmsg)
+        {
+
+            throw new NotImplementedException();
+        }
+        public DataSet oraExecProcRetDatasetNoOut(string ProcName, System.Collections.ArrayList paramnames, System.Collections.ArrayList paramvalues)
+        {
+            throw new NotImplementedException();
+        }
+
+        public string GetStoredProcCommand(string ProcName)
+        {
+            throw new NotImplementedException();
+        }
+        public void ExecProcBulk(System.Data.DataTable dataTable)
+        {
+
+            throw new NotImplementedException();
+
+        }
+    }
+}
