@@ -2,7 +2,7 @@ using MarketDataStruct.DataClass;
 using System;
 using System.Runtime.InteropServices;
 
-namespace AnalyticalServiceLib.Models.ResponseModel
+namespace MarketDataStruct.DataClass
 {
     [Serializable]
     [StructLayout(LayoutKind.Sequential, Pack = 4)]

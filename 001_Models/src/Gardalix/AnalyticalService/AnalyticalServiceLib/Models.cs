@@ -1,5 +1,4 @@
 using AnalyticalServiceLib.DataContract;
-using AnalyticalServiceLib.MarketDataAccess;
 using AnalyticalServiceLib.Models.ResponseModel;
 using MarketDataStruct;
 using Newtonsoft.Json;
@@ -2379,7 +2378,7 @@ namespace AnalyticalServiceLib.Models.ResponseModel
 
 namespace AnalyticalServiceLib.DataContract
 {
-    public class CMOTSOHLCrwModel
+    public class OHLCrwModel
     {
         private double _open;
         private double _high;

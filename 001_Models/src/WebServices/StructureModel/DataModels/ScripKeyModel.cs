@@ -1,4 +1,4 @@
-namespace AnalyticalServiceLib.DataModels
+namespace AnalyticalServiceLib.DataContract
 {
     public class ScripKeyModel
     {

@@ -1,4 +1,3 @@
-using AnalyticalServiceLib.LookUp;
 using Newtonsoft.Json;
 using System.Web;
 

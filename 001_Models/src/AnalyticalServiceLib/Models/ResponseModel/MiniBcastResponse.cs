@@ -1,0 +1,9 @@
+namespace AnalyticalServiceLib.Models.ResponseModel
+{
+    /// <summary>
+    /// Broadcast part of a market watch row
+    /// </summary>
+    public class MiniBcastResponse
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace Examples
+{
+    // One console program for the examples of every part: the first argument chooses the example.
+    class Program
+    {
+        static int Main(string[] args)
+        {
+            switch (args.Length > 0 ? args[0] : "")
+            {
+                default:
+                    Console.Error.WriteLine("usage: Examples.exe <example> <arguments...> (see README.md)");
+                    return 1;
+            }
+        }
+    }
+}
