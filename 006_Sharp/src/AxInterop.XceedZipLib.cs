@@ -1083,4 +1083,461 @@ namespace AxXceedZipLib
         }
     }
 #pragma warning restore 1591
+
+#pragma warning disable 1591
+
+    public  class _IXceedZipEvents_RemovingFile64Event
+    {
+        
+        public string sFilename;
+
+        public string sComment;
+
+        public int lSizeLow;
+
+        public int lSizeHigh;
+
+        public int lCompressedSizeLow;
+
+        public int lCompressedSizeHigh;
+
+        public XceedZipLib.xcdFileAttributes xAttributes;
+
+        public int lCRC;
+
+        public System.DateTime dtLastModified;
+
+        public System.DateTime dtLastAccessed;
+
+        public System.DateTime dtCreated;
+
+        public XceedZipLib.xcdCompressionMethod xMethod;
+
+        public bool bEncrypted;
+
+        public _IXceedZipEvents_RemovingFile64Event(string sFilename, string sComment, int lSizeLow, int lSizeHigh, int lCompressedSizeLow, int lCompressedSizeHigh, XceedZipLib.xcdFileAttributes xAttributes, int lCRC, System.DateTime dtLastModified, System.DateTime dtLastAccessed, System.DateTime dtCreated, XceedZipLib.xcdCompressionMethod xMethod, bool bEncrypted)
+        {
+            this.sFilename = sFilename;
+            this.sComment = sComment;
+            this.lSizeLow = lSizeLow;
+            this.lSizeHigh = lSizeHigh;
+            this.lCompressedSizeLow = lCompressedSizeLow;
+            this.lCompressedSizeHigh = lCompressedSizeHigh;
+            this.xAttributes = xAttributes;
+            this.lCRC = lCRC;
+            this.dtLastModified = dtLastModified;
+            this.dtLastAccessed = dtLastAccessed;
+            this.dtCreated = dtCreated;
+            this.xMethod = xMethod;
+            this.bEncrypted = bEncrypted;
+        }
+    }
+#pragma warning restore 1591
+
+#pragma warning disable 1591
+
+    public  class _IXceedZipEvents_TestingFile64Event
+    {
+        
+        public string sFilename;
+
+        public string sComment;
+
+        public int lSizeLow;
+
+        public int lSizeHigh;
+
+        public int lCompressedSizeLow;
+
+        public int lCompressedSizeHigh;
+
+        public short nCompressionRatio;
+
+        public XceedZipLib.xcdFileAttributes xAttributes;
+
+        public int lCRC;
+
+        public System.DateTime dtLastModified;
+
+        public System.DateTime dtLastAccessed;
+
+        public System.DateTime dtCreated;
+
+        public XceedZipLib.xcdCompressionMethod xMethod;
+
+        public bool bEncrypted;
+
+        public int lDiskNumber;
+
+        public _IXceedZipEvents_TestingFile64Event(string sFilename, string sComment, int lSizeLow, int lSizeHigh, int lCompressedSizeLow, int lCompressedSizeHigh, short nCompressionRatio, XceedZipLib.xcdFileAttributes xAttributes, int lCRC, System.DateTime dtLastModified, System.DateTime dtLastAccessed, System.DateTime dtCreated, XceedZipLib.xcdCompressionMethod xMethod, bool bEncrypted, int lDiskNumber)
+        {
+            this.sFilename = sFilename;
+            this.sComment = sComment;
+            this.lSizeLow = lSizeLow;
+            this.lSizeHigh = lSizeHigh;
+            this.lCompressedSizeLow = lCompressedSizeLow;
+            this.lCompressedSizeHigh = lCompressedSizeHigh;
+            this.nCompressionRatio = nCompressionRatio;
+            this.xAttributes = xAttributes;
+            this.lCRC = lCRC;
+            this.dtLastModified = dtLastModified;
+            this.dtLastAccessed = dtLastAccessed;
+            this.dtCreated = dtCreated;
+            this.xMethod = xMethod;
+            this.bEncrypted = bEncrypted;
+            this.lDiskNumber = lDiskNumber;
+        }
+    }
+#pragma warning restore 1591
+
+#pragma warning disable 1591
+
+    public  class _IXceedZipEvents_FileStatus64Event
+    {
+        
+        public string sFilename;
+
+        public int lSizeLow;
+
+        public int lSizeHigh;
+
+        public int lCompressedSizeLow;
+
+        public int lCompressedSizeHigh;
+
+        public int lBytesProcessedLow;
+
+        public int lBytesProcessedHigh;
+
+        public short nBytesPercent;
+
+        public short nCompressionRatio;
+
+        public bool bFileCompleted;
+
+        public _IXceedZipEvents_FileStatus64Event(string sFilename, int lSizeLow, int lSizeHigh, int lCompressedSizeLow, int lCompressedSizeHigh, int lBytesProcessedLow, int lBytesProcessedHigh, short nBytesPercent, short nCompressionRatio, bool bFileCompleted)
+        {
+            this.sFilename = sFilename;
+            this.lSizeLow = lSizeLow;
+            this.lSizeHigh = lSizeHigh;
+            this.lCompressedSizeLow = lCompressedSizeLow;
+            this.lCompressedSizeHigh = lCompressedSizeHigh;
+            this.lBytesProcessedLow = lBytesProcessedLow;
+            this.lBytesProcessedHigh = lBytesProcessedHigh;
+            this.nBytesPercent = nBytesPercent;
+            this.nCompressionRatio = nCompressionRatio;
+            this.bFileCompleted = bFileCompleted;
+        }
+    }
+#pragma warning restore 1591
+
+#pragma warning disable 1591
+
+    public  class _IXceedZipEvents_GlobalStatus64Event
+    {
+        
+        public int lFilesTotal;
+
+        public int lFilesProcessed;
+
+        public int lFilesSkipped;
+
+        public short nFilesPercent;
+
+        public int lBytesTotalLow;
+
+        public int lBytesTotalHigh;
+
+        public int lBytesProcessedLow;
+
+        public int lBytesProcessedHigh;
+
+        public int lBytesSkippedLow;
+
+        public int lBytesSkippedHigh;
+
+        public short nBytesPercent;
+
+        public int lBytesOutputLow;
+
+        public int lBytesOutputHigh;
+
+        public short nCompressionRatio;
+
+        public _IXceedZipEvents_GlobalStatus64Event(int lFilesTotal, int lFilesProcessed, int lFilesSkipped, short nFilesPercent, int lBytesTotalLow, int lBytesTotalHigh, int lBytesProcessedLow, int lBytesProcessedHigh, int lBytesSkippedLow, int lBytesSkippedHigh, short nBytesPercent, int lBytesOutputLow, int lBytesOutputHigh, short nCompressionRatio)
+        {
+            this.lFilesTotal = lFilesTotal;
+            this.lFilesProcessed = lFilesProcessed;
+            this.lFilesSkipped = lFilesSkipped;
+            this.nFilesPercent = nFilesPercent;
+            this.lBytesTotalLow = lBytesTotalLow;
+            this.lBytesTotalHigh = lBytesTotalHigh;
+            this.lBytesProcessedLow = lBytesProcessedLow;
+            this.lBytesProcessedHigh = lBytesProcessedHigh;
+            this.lBytesSkippedLow = lBytesSkippedLow;
+            this.lBytesSkippedHigh = lBytesSkippedHigh;
+            this.nBytesPercent = nBytesPercent;
+            this.lBytesOutputLow = lBytesOutputLow;
+            this.lBytesOutputHigh = lBytesOutputHigh;
+            this.nCompressionRatio = nCompressionRatio;
+        }
+    }
+#pragma warning restore 1591
+
+#pragma warning disable 1591
+
+    public  class _IXceedZipEvents_ProcessCompleted64Event
+    {
+        
+        public int lFilesTotal;
+
+        public int lFilesProcessed;
+
+        public int lFilesSkipped;
+
+        public int lBytesTotalLow;
+
+        public int lBytesTotalHigh;
+
+        public int lBytesProcessedLow;
+
+        public int lBytesProcessedHigh;
+
+        public int lBytesSkippedLow;
+
+        public int lBytesSkippedHigh;
+
+        public int lBytesOutputLow;
+
+        public int lBytesOutputHigh;
+
+        public short nCompressionRatio;
+
+        public XceedZipLib.xcdError xResult;
+
+        public _IXceedZipEvents_ProcessCompleted64Event(int lFilesTotal, int lFilesProcessed, int lFilesSkipped, int lBytesTotalLow, int lBytesTotalHigh, int lBytesProcessedLow, int lBytesProcessedHigh, int lBytesSkippedLow, int lBytesSkippedHigh, int lBytesOutputLow, int lBytesOutputHigh, short nCompressionRatio, XceedZipLib.xcdError xResult)
+        {
+            this.lFilesTotal = lFilesTotal;
+            this.lFilesProcessed = lFilesProcessed;
+            this.lFilesSkipped = lFilesSkipped;
+            this.lBytesTotalLow = lBytesTotalLow;
+            this.lBytesTotalHigh = lBytesTotalHigh;
+            this.lBytesProcessedLow = lBytesProcessedLow;
+            this.lBytesProcessedHigh = lBytesProcessedHigh;
+            this.lBytesSkippedLow = lBytesSkippedLow;
+            this.lBytesSkippedHigh = lBytesSkippedHigh;
+            this.lBytesOutputLow = lBytesOutputLow;
+            this.lBytesOutputHigh = lBytesOutputHigh;
+            this.nCompressionRatio = nCompressionRatio;
+            this.xResult = xResult;
+        }
+    }
+#pragma warning restore 1591
+
+#pragma warning disable 1591
+
+    public  class _IXceedZipEvents_ReplacingFile64Event
+    {
+        
+        public string sFilename;
+
+        public string sComment;
+
+        public int lSizeLow;
+
+        public int lSizeHigh;
+
+        public XceedZipLib.xcdFileAttributes xAttributes;
+
+        public System.DateTime dtLastModified;
+
+        public System.DateTime dtLastAccessed;
+
+        public System.DateTime dtCreated;
+
+        public string sOrigFilename;
+
+        public int lOrigSizeLow;
+
+        public int lOrigSizeHigh;
+
+        public XceedZipLib.xcdFileAttributes xOrigAttributes;
+
+        public System.DateTime dtOrigLastModified;
+
+        public System.DateTime dtOrigLastAccessed;
+
+        public System.DateTime dtOrigCreated;
+
+        public bool bReplaceFile;
+
+        public _IXceedZipEvents_ReplacingFile64Event(string sFilename, string sComment, int lSizeLow, int lSizeHigh, XceedZipLib.xcdFileAttributes xAttributes, System.DateTime dtLastModified, System.DateTime dtLastAccessed, System.DateTime dtCreated, string sOrigFilename, int lOrigSizeLow, int lOrigSizeHigh, XceedZipLib.xcdFileAttributes xOrigAttributes, System.DateTime dtOrigLastModified, System.DateTime dtOrigLastAccessed, System.DateTime dtOrigCreated, bool bReplaceFile)
+        {
+            this.sFilename = sFilename;
+            this.sComment = sComment;
+            this.lSizeLow = lSizeLow;
+            this.lSizeHigh = lSizeHigh;
+            this.xAttributes = xAttributes;
+            this.dtLastModified = dtLastModified;
+            this.dtLastAccessed = dtLastAccessed;
+            this.dtCreated = dtCreated;
+            this.sOrigFilename = sOrigFilename;
+            this.lOrigSizeLow = lOrigSizeLow;
+            this.lOrigSizeHigh = lOrigSizeHigh;
+            this.xOrigAttributes = xOrigAttributes;
+            this.dtOrigLastModified = dtOrigLastModified;
+            this.dtOrigLastAccessed = dtOrigLastAccessed;
+            this.dtOrigCreated = dtOrigCreated;
+            this.bReplaceFile = bReplaceFile;
+        }
+    }
+#pragma warning restore 1591
+
+#pragma warning disable 1591
+
+    public  class _IXceedZipEvents_DeletingFile64Event
+    {
+        
+        public string sFilename;
+
+        public int lSizeLow;
+
+        public int lSizeHigh;
+
+        public XceedZipLib.xcdFileAttributes xAttributes;
+
+        public System.DateTime dtLastModified;
+
+        public System.DateTime dtLastAccessed;
+
+        public System.DateTime dtCreated;
+
+        public bool bDoNotDelete;
+
+        public _IXceedZipEvents_DeletingFile64Event(string sFilename, int lSizeLow, int lSizeHigh, XceedZipLib.xcdFileAttributes xAttributes, System.DateTime dtLastModified, System.DateTime dtLastAccessed, System.DateTime dtCreated, bool bDoNotDelete)
+        {
+            this.sFilename = sFilename;
+            this.lSizeLow = lSizeLow;
+            this.lSizeHigh = lSizeHigh;
+            this.xAttributes = xAttributes;
+            this.dtLastModified = dtLastModified;
+            this.dtLastAccessed = dtLastAccessed;
+            this.dtCreated = dtCreated;
+            this.bDoNotDelete = bDoNotDelete;
+        }
+    }
+#pragma warning restore 1591
+
+#pragma warning disable 1591
+
+    public  class _IXceedZipEvents_ConvertPreprocessingFile64Event
+    {
+        
+        public string sFilename;
+
+        public string sComment;
+
+        public string sDestFilename;
+
+        public int lSizeLow;
+
+        public int lSizeHigh;
+
+        public int lCompressedSizeLow;
+
+        public int lCompressedSizeHigh;
+
+        public XceedZipLib.xcdFileAttributes xAttributes;
+
+        public int lCRC;
+
+        public System.DateTime dtLastModified;
+
+        public System.DateTime dtLastAccessed;
+
+        public System.DateTime dtCreated;
+
+        public XceedZipLib.xcdCompressionMethod xMethod;
+
+        public bool bEncrypted;
+
+        public int lDiskNumber;
+
+        public bool bExcluded;
+
+        public XceedZipLib.xcdSkippingReason xReason;
+
+        public bool bExisting;
+
+        public _IXceedZipEvents_ConvertPreprocessingFile64Event(string sFilename, string sComment, string sDestFilename, int lSizeLow, int lSizeHigh, int lCompressedSizeLow, int lCompressedSizeHigh, XceedZipLib.xcdFileAttributes xAttributes, int lCRC, System.DateTime dtLastModified, System.DateTime dtLastAccessed, System.DateTime dtCreated, XceedZipLib.xcdCompressionMethod xMethod, bool bEncrypted, int lDiskNumber, bool bExcluded, XceedZipLib.xcdSkippingReason xReason, bool bExisting)
+        {
+            this.sFilename = sFilename;
+            this.sComment = sComment;
+            this.sDestFilename = sDestFilename;
+            this.lSizeLow = lSizeLow;
+            this.lSizeHigh = lSizeHigh;
+            this.lCompressedSizeLow = lCompressedSizeLow;
+            this.lCompressedSizeHigh = lCompressedSizeHigh;
+            this.xAttributes = xAttributes;
+            this.lCRC = lCRC;
+            this.dtLastModified = dtLastModified;
+            this.dtLastAccessed = dtLastAccessed;
+            this.dtCreated = dtCreated;
+            this.xMethod = xMethod;
+            this.bEncrypted = bEncrypted;
+            this.lDiskNumber = lDiskNumber;
+            this.bExcluded = bExcluded;
+            this.xReason = xReason;
+            this.bExisting = bExisting;
+        }
+    }
+#pragma warning restore 1591
+
+#pragma warning disable 1591
+
+    public  class _IXceedZipEvents_WritingZipContentsStatusEvent
+    {
+        
+        public short nFilesPercent;
+
+        public _IXceedZipEvents_WritingZipContentsStatusEvent(short nFilesPercent)
+        {
+            this.nFilesPercent = nFilesPercent;
+        }
+    }
+#pragma warning restore 1591
+
+#pragma warning disable 1591
+
+    public  class _IXceedZipEvents_MovingTempFileStatusEvent
+    {
+        
+        public short nBytesPercent;
+
+        public _IXceedZipEvents_MovingTempFileStatusEvent(short nBytesPercent)
+        {
+            this.nBytesPercent = nBytesPercent;
+        }
+    }
+#pragma warning restore 1591
+
+#pragma warning disable 1591
+
+    public  class _IXceedZipEvents_MovingTempFileEvent
+    {
+        
+        public XceedZipLib.xcdMoveTempFileAction xAction;
+
+        public string sTempFilename;
+
+        public string sActualFilename;
+
+        public _IXceedZipEvents_MovingTempFileEvent(XceedZipLib.xcdMoveTempFileAction xAction, string sTempFilename, string sActualFilename)
+        {
+            this.xAction = xAction;
+            this.sTempFilename = sTempFilename;
+            this.sActualFilename = sActualFilename;
+        }
+    }
+#pragma warning restore 1591
 }

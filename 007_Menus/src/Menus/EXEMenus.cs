@@ -1,5 +1,4 @@
 using CLS;
-using NOW.ViewModel;
 using System.Windows;
 
 namespace Menus

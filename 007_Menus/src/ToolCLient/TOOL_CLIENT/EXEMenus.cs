@@ -1,9 +1,11 @@
 using static CLS.Clients;
+using System;
+using System.ComponentModel;
 using System.Windows;
 
 namespace Menus
 {
-    public partial class EXEMenus
+    public partial class EXEMenus : INotifyPropertyChanged
     {
         VisibilityModel _menuvismodel = new VisibilityModel();
 
@@ -400,6 +402,242 @@ namespace Menus
         {
             get { return _menuvismodel; }
             set { _menuvismodel = value; NotifyPropertyChanged("MenuVisModel"); }
+        }
+
+        public VisibilityModel FillMenus(ClientsNames ClientName)
+        {
+            try
+            {
+                switch (ClientName)
+                {
+                    case ClientsNames.QUAVETIX:
+                        FillQuavetix();
+                        break;
+                    case ClientsNames.BlinkTrade:
+                        FillMIRERO();
+                        break;
+                    case ClientsNames.FenlaNo:
+                        FillFenlaNo();
+                        break;
+                    case ClientsNames.BrilaRix:
+                        FillBrilaRix();
+                        break;
+                    case ClientsNames.Latin_Dratatro:
+                        FillLatinDratatro();
+                        break;
+                    case ClientsNames.YES:
+                        FillYES_Securities();
+                        break;
+                    case ClientsNames.Goodwill:
+                        FillGoodWill();
+                        break;
+                    case ClientsNames.TRADY:
+                        FillGoodWill_Trady();
+                        break;
+                    case ClientsNames.INFINY:
+                        FillGoodWill_Infy();
+                        break;
+                    case ClientsNames.TOUCH:
+                        FillAcumen();
+                        break;
+                    case ClientsNames.SYNERO:
+                        FillSYNERO();
+                        break;
+                    case ClientsNames.NORTAVIO_ONE:
+                        FillNORTAVIO();
+                        break;
+                    case ClientsNames.KRVELRATROMKT:
+                        FillKRVelratro();
+                        break;
+                    case ClientsNames.Matrix_v2:
+                        Fill_ATS();
+                        break;
+                    case ClientsNames.BrabevikPro:
+                        FillBrabeVik();
+                        break;
+                    case ClientsNames.IBTRADE:
+                        FillPelroLio();
+                        break;
+                    case ClientsNames.DealX:
+                        Fill_VELVORO_DEALX();
+                        break;
+                    case ClientsNames.IBTX:
+                        Fill_VELVORO_IBTX();
+                        break;
+                    case ClientsNames.SoltaRixRING:
+                        Fill_Axis();
+                        break;
+                    case ClientsNames.TradeDealPro:
+                        Fill_SYVATOR();
+                        break;
+                    case ClientsNames.RapidLite:
+                        Fill_IXVANEX_LITE();
+                        break;
+                    case ClientsNames.RapidTWS:
+                        Fill_IXVANEX_TWS();
+                        break;
+                    case ClientsNames.ASTOCX_INVESTOR:
+                        Fill_NORTENO_INVESTOR();
+                        break;
+                    case ClientsNames.ASTOCX_TRADER:
+                        Fill_NORTENO_TRADER();
+                        break;
+                    case ClientsNames.WelroRex:
+                        Fill_WELROREX();
+                        break;
+                    case ClientsNames.AlphaPro:
+                        Fill_GARRETRA();
+                        break;
+                    case ClientsNames.infinite:
+                        Fill_CYVANO();
+                        break;
+                    case ClientsNames.Taltevia_Assets:
+                        Fill_TALTEVIA();
+                        break;
+                    case ClientsNames.ITI:
+                        Fill_ITI();
+                        break;
+                    case ClientsNames.NJ_Ewealth:
+                        Fill_NJGROUP();
+                        break;
+                    case ClientsNames.ALGOQUANT:
+                        Fill_GROWTH();
+                        break;
+                    case ClientsNames.SolreNor:
+                        Fill_TALRATRO();
+                        break;
+                    case ClientsNames.IXLERIA:
+                        Fill_IXLERIA();
+                        break;
+                    case ClientsNames.STOXTrader:
+                        Fill_SMC_TALRAVO();
+                        break;
+                    case ClientsNames.Cyvevex_1QLICK:
+                        Fill_VALSARA();
+                        break;
+                    case ClientsNames.Lorvatro:
+                        Fill_STEEL_CITY_Lorvatro();
+                        break;
+                    case ClientsNames.SCSLULTRA:
+                        Fill_STEEL_CITY_VELRAFEN_Ultra();
+                        break;
+                    case ClientsNames.Sytatix:
+                        Fill_SYTATIX();
+                        break;
+                    case ClientsNames.Torteria:
+                        Fill_Torteria();
+                        break;
+                    case ClientsNames.Torus:
+                        FillTorusBrilaRix();
+                        break;
+                    case ClientsNames.Tick_Plus:
+                        Fill_Tick_Plus();
+                        break;
+                    case ClientsNames.Tick_PC:
+                        Fill_Tick_PC();
+                        break;
+                    case ClientsNames.Rupiah:
+                        Fill_Garbevo_Growth();
+                        break;
+                    case ClientsNames.ECONO_PRO:
+                        Fill_SYVATOR_PRO();
+                        break;
+                    case ClientsNames.ASTOCX:
+                        Fill_NORTENO_NORROTRO();
+                        break;
+                    case ClientsNames.EasyTrade:
+                        Fill_WELREZO();
+                        break;
+                    case ClientsNames.One_Dorlalix:
+                        Fill_Dorlalix();
+                        break;
+                    case ClientsNames.AlmeLin:
+                        Fill_Almelin();
+                        break;
+                    case ClientsNames.GALVARIA:
+                        FillVNS();
+                        break;
+                    case ClientsNames.PaytmOWS:
+                        Fill_PAYTMOWS();
+                        break;
+                    case ClientsNames.KCTrade:
+                        Fill_KC();
+                        break;
+                    case ClientsNames.meTradePro:
+                        Fill_meTradePro();
+                        break;
+                    case ClientsNames.LordavelTurbo:
+                        FillLordavel();
+                        break;
+                    case ClientsNames.BahuDESK:
+                        FillWelvorio();
+                        break;
+                    case ClientsNames.LanviraTrade:
+                        FillLanviratrade();
+                        break;
+                    case ClientsNames.ViaVertex:
+                        FillVertexSecurities();
+                        break;
+                    case ClientsNames.ViaVertexproplus:
+                        FillVertexSecuritiesClient();
+                        break;
+                    case ClientsNames.Bobet:
+                        Fill_BOB();
+                        break;
+                    case ClientsNames.Groot:
+                        Fill_Groot();
+                        break;
+                    case ClientsNames.CytaVik:
+                        FillCytaVik();
+                        break;
+                    case ClientsNames.Sanctum:
+                        Fill_SANCTUM_WEALTH();
+                        break;
+                    case ClientsNames.BridavexWealth:
+                        Fill_Bridavex_Wealth();
+                        break;
+                    case ClientsNames.EvdadorSoldetra:
+                        Fill_EVDADOR();
+                        break;
+                    case ClientsNames.JRKTWS:
+                        Fill_JRKTWS();
+                        break;
+                    case ClientsNames.GCLDREAMS:
+                        Fill_GCLDreams();
+                        break;
+                    case ClientsNames.Sybevel:
+                        Fill_Sybevel();
+                        break;
+                    case ClientsNames.TradeHorizon:
+                        Fill_TradeHorizon();
+                        break;
+                    case ClientsNames.SelriRia:
+                        Fill_SelriRia();
+                        break;
+                    case ClientsNames.PRILALOR:
+                        Fill_DFMADIB();
+                        break;
+                    default:
+                        FillDEFAULT();
+                        break;
+                }
+                return MenuVisModel;
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+        // NotifyPropertyChanged will raise the PropertyChanged Event passing the 
+        // source property that is being updated.
+        private void NotifyPropertyChanged(string PropertyName)
+        {
+            if (PropertyChanged != null)
+            {
+                PropertyChanged(this, new PropertyChangedEventArgs(PropertyName));
+            }
         }
 
         private void FillQuavetix()

@@ -5,7 +5,7 @@ using System.ComponentModel;
 namespace Menus
 {
     #region Menu Visibility Settings
-    public class AdminMenus
+    public class AdminMenus : INotifyPropertyChanged
     {
         VisibilityModel _menuvismodel = new VisibilityModel();
         public string AdminName = "S";
