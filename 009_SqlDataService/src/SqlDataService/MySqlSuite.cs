@@ -181,8 +181,8 @@ namespace SqlDataService
                     cmd.CommandType = CommandType.StoredProcedure;
                     for (int i = 0; i < paramnames.Count; i++)
                     {
-                        cmd.Parameters.Add(paramnames[i].ToString(), paramvalues[i]);
-                        cmd.Parameters[paramnames[i].ToString()].Direction = System.Data.ParameterDirection.Output;
+                        cmd.Parameters.AddWithValue(paramnames[i].ToString(), paramvalues[i]);
+                        cmd.Parameters[paramnames[i].ToString()].Direction = System.Data.ParameterDirection.Input;
                     }
                     MySqlDataAdapter dataAdapter = new MySqlDataAdapter(cmd);
                     errmsg = "Successful";
