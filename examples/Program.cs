@@ -10,6 +10,7 @@ namespace Examples
             switch (args.Length > 0 ? args[0] : "")
             {
                 case "sql": return SqlExample.Run(args);
+                case "index": return IndexExample.Run(args);
                 default:
                     Console.Error.WriteLine("usage: Examples.exe <example> <arguments...> (see README.md)");
                     return 1;

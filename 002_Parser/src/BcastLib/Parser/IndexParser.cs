@@ -13,7 +13,6 @@ namespace BcastLib.Parser
     using System.Data;
     using System.Linq;
     using System.Web.Hosting;
-    using AnalyticalServiceLib.AnalyticalService;
 
     public class IndexParser : ParserBase
     {
@@ -49,6 +48,7 @@ namespace BcastLib.Parser
                         return;
                     }
                     var lastIndex = IndexArr[index];
+                    IndexArr[index] = intIndex;
                     INDEX_STRUCT indexStr = new INDEX_STRUCT();
 
                     var reqLen = (short)(System.Runtime.InteropServices.Marshal.SizeOf(indexStr));
