@@ -9,6 +9,8 @@ namespace Examples
         {
             switch (args.Length > 0 ? args[0] : "")
             {
+                case "candles": return CandlesExample.Run(args);
+                case "greeks": return GreeksExample.Run(args);
                 case "sql": return SqlExample.Run(args);
                 case "index": return IndexExample.Run(args);
                 default:

@@ -35,7 +35,7 @@ namespace AnalyticalServiceLib.ViewModels
 
                     DateTime maxT = returnCol.Max(p => Convert.ToDateTime(p.Start_Time, OHLCCalculation.culture));
                     int minute = minT.Minute % Period;
-                    DateTime startTime = minT.AddMinutes(-minute);
+                    DateTime startTime = minT.AddMinutes(-minute).AddSeconds(-minT.Second);
                     while (startTime <= maxT)
                     {
                         DateTime upperBound = startTime.AddMinutes(Period);

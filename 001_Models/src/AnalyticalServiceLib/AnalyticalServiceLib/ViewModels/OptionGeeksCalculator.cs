@@ -103,6 +103,10 @@ namespace AnalyticalServiceLib.ViewModels
             for (int j = 0; j <= 50; j++)
             {
                 Premium_call = CalculateOptGeek(TimeToExpiry, UnderLyingPrice, Strike, Rate, Candidatevol, 0, CALLPUTFLAG).Theoretical_prc;
+                if (Math.Abs(current_price - Premium_call) < 0.01)
+                {
+                    break;
+                }
                 if (current_price > Premium_call)
                 {
                     prevprice = Candidatevol; //put the iv in lower range
@@ -112,10 +116,6 @@ namespace AnalyticalServiceLib.ViewModels
                     maxvol = Candidatevol; //put the iv in upper range
                 }
                 Candidatevol = (prevprice + maxvol) / 2;
-                if (Math.Abs(current_price - Premium_call) < 0.01)
-                {
-                    break;
-                }
             }
             return Candidatevol;
         }
