@@ -13,6 +13,7 @@ namespace Examples
                 case "greeks": return GreeksExample.Run(args);
                 case "sql": return SqlExample.Run(args);
                 case "index": return IndexExample.Run(args);
+                case "rtd": return RtdExample.Run(args);
                 default:
                     Console.Error.WriteLine("usage: Examples.exe <example> <arguments...> (see README.md)");
                     return 1;

@@ -1,0 +1,9 @@
+using System.Globalization;
+
+namespace RRSmartModels.Global
+{
+    public class GlobalVariables
+    {
+        public static CultureInfo culture = new CultureInfo("fr-FR");
+    }
+}
