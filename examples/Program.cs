@@ -11,6 +11,8 @@ namespace Examples
             {
                 case "candles": return CandlesExample.Run(args);
                 case "greeks": return GreeksExample.Run(args);
+                case "indicators": return IndicatorsExample.Run(args);
+                case "patterns": return PatternsExample.Run(args);
                 case "sql": return SqlExample.Run(args);
                 case "index": return IndexExample.Run(args);
                 case "rtd": return RtdExample.Run(args);

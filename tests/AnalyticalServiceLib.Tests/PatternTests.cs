@@ -1,0 +1,46 @@
+using System.Linq;
+using AnalyticalServiceLib.DataContract;
+using AnalyticalServiceLib.ViewModels;
+using Xunit;
+
+namespace AnalyticalServiceLib.Tests
+{
+    // J2: ChartPatternCalulator tells whether candles show a pattern (1) or not (0).
+    public class PatternTests
+    {
+        static OHLCrwModel Candle(double open, double high, double low, double close)
+        {
+            return new OHLCrwModel { Open = open, High = high, Low = low, Close = close };
+        }
+
+        [Fact]
+        public void SingleCandlePatternsAreFoundOnlyOnCandlesShowingThem()
+        {
+            Assert.Equal(1, ChartPatternCalulator.Hammer(Candle(100, 101, 90, 100.5)));
+            Assert.Equal(0, ChartPatternCalulator.Hammer(Candle(100, 110, 99, 109)));
+            Assert.Equal(1, ChartPatternCalulator.Doji(Candle(100, 105, 95, 100.5)));
+            Assert.Equal(0, ChartPatternCalulator.Doji(Candle(100, 105, 95, 104)));
+        }
+
+        [Fact]
+        public void MultiCandlePatternsTakeTheLatestCandleFirst()
+        {
+            OHLCrwModel yesterday = Candle(105, 106, 101, 102), today = Candle(100, 108, 99, 107);
+            Assert.Equal(1, ChartPatternCalulator.BullishEngulfing(today, yesterday));
+            Assert.Equal(0, ChartPatternCalulator.BullishEngulfing(yesterday, today));
+        }
+
+        // DojiStar asks the TA-Lib dragonfly doji for the first candle with its 10-candle look-back, the 11th.
+        [Theory]
+        [InlineData(11, true, 1)]
+        [InlineData(11, false, 0)]
+        [InlineData(10, true, 0)]
+        [InlineData(12, true, 0)]
+        public void DojiStarLooksAtTheEleventhCandle(int count, bool dragonflyLast, int expected)
+        {
+            var candles = Enumerable.Range(0, count - 1).Select(i => Candle(100, 102, 98, 101)).ToList();
+            candles.Add(dragonflyLast ? Candle(100, 100.1, 95, 100.05) : Candle(100, 102, 98, 101));
+            Assert.Equal(expected, ChartPatternCalulator.DojiStar(candles.ToArray(), 1));
+        }
+    }
+}
