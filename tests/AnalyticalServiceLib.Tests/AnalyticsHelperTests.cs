@@ -30,6 +30,13 @@ namespace AnalyticalServiceLib.Tests
             Assert.Equal(trend, RSGenericFunction.GetTrendPattern(new List<int>(values)));
         }
 
+        [Fact]
+        public void GetTrendPatternOfFallingShortsIsDown()
+        {
+            // short.CompareTo answers the difference (3, 2), not 1
+            Assert.Equal(-1, RSGenericFunction.GetTrendPattern(new List<short> { 15, 12, 10 }));
+        }
+
         [Theory]
         [InlineData("1", "st")]
         [InlineData("22", "nd")]

@@ -47,6 +47,15 @@ namespace AnalyticalServiceLib.Tests
             Assert.Equal(expected, IndicatorsCalulator.Calulate(Ind("MVGAVG", "Sma", on, 2), Rows(10, 12, 14), "SBIN"), 9);
         }
 
+        [Fact]
+        public void DemaAveragesThePriceIndicatorOnChooses()
+        {
+            // High = Close + 2 and DEMA is linear, so the DEMA of the highs is the DEMA of the closes plus 2.
+            var rows = Rows(Enumerable.Range(0, 40).Select(i => 100.0 + i * 7 % 11).ToArray());
+            Assert.Equal(IndicatorsCalulator.Calulate(Ind("MVGAVG", "Dema", 'C', 5), rows, "SBIN") + 2,
+                IndicatorsCalulator.Calulate(Ind("MVGAVG", "Dema", 'H', 5), rows, "SBIN"), 9);
+        }
+
         [Theory]
         [InlineData("MVGAVG", "", 36)]
         [InlineData("MVGAVG", "Sma", 36)]

@@ -30,6 +30,14 @@ namespace AnalyticalServiceLib.Tests
             Assert.Equal(0, ChartPatternCalulator.BullishEngulfing(yesterday, today));
         }
 
+        [Fact]
+        public void MorningStarNeedsASmallMiddleBody()
+        {
+            OHLCrwModel first = Candle(110, 111, 99, 100), last = Candle(100, 109, 99.5, 108);
+            Assert.Equal(1, ChartPatternCalulator.MorningStar(last, Candle(98, 99, 96, 97.5), first));
+            Assert.Equal(0, ChartPatternCalulator.MorningStar(last, Candle(99, 99.5, 93.5, 94), first));
+        }
+
         // DojiStar asks the TA-Lib dragonfly doji for the first candle with its 10-candle look-back, the 11th.
         [Theory]
         [InlineData(11, true, 1)]

@@ -224,7 +224,7 @@ namespace AnalyticalServiceLib.ViewModels
             {
                 if(T2Data.Close > T1Data.Open && T1Data.Open > T1Data.Close)
                 {
-                    if(T1Data.High - T1Data.Low > 3*(T1Data.Close - T1Data.Open))
+                    if(T1Data.High - T1Data.Low > 3*(T1Data.Open - T1Data.Close))
                     {
                         if(Data.Close > Data.Open && Data.Open > T1Data.Open)
                         {

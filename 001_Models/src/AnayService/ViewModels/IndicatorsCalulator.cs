@@ -891,7 +891,7 @@ namespace AnalyticalServiceLib.ViewModels
                 double[] _Res = new double[_Val.Length - 1];
                 if (indDetails.AvgType == "Dema")
                 {
-                    TicTacTec.TA.Library.Core.Dema(0, _Val.Length - 1, val.Select(p => p.Close).ToArray(),
+                    TicTacTec.TA.Library.Core.Dema(0, _Val.Length - 1, _Val,
                         indDetails.TimePeriod,
                             out _outBegIdx,
                             out _outNBElement,

@@ -67,7 +67,7 @@ namespace AnalyticalServiceLib.ViewModels
             {
                 return 1;
             }
-            else if (list.Zip(list.Skip(1), (curr, next) => { return curr.CompareTo(next) == 1; }).All(x => x == true))
+            else if (list.Zip(list.Skip(1), (curr, next) => { return curr.CompareTo(next) > 0; }).All(x => x == true))
             {
                 return -1;
             }
