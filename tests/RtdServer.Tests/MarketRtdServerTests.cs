@@ -116,6 +116,16 @@ namespace RtdServer.Tests
         }
 
         [Fact]
+        public void UnknownMemberLeavesTheOtherTopicsRefreshing()
+        {
+            File.WriteAllLines(_Fx.Quotes, new[] { Quote("AAA", 'N', "101.5", "110") });
+            Connect(1, "AAA", "Foo");
+            Connect(2, "AAA", "LTP");
+            WaitPolls(2);
+            Assert.Equal(new Dictionary<int, object> { { 2, 101.5f } }, Refresh());
+        }
+
+        [Fact]
         public void LastTopicOfASymbolDisconnectedStopsItsRequests()
         {
             File.WriteAllLines(_Fx.Quotes, new[] { Quote("AAA", 'N', "101.5", "110"), Quote("BBB", 'N', "202.25", "210") });

@@ -24,11 +24,13 @@ namespace RtdServer
         }
 
         private MarketDataListner _Listner;
+        private IRTDUpdateEvent _Callback;
         private readonly Dictionary<int, Topic> _Topics = new Dictionary<int, Topic>();
 
         public int ServerStart(IRTDUpdateEvent CallbackObject)
         {
             _Listner = new MarketDataListner();
+            _Callback = CallbackObject;
             _Listner.CollectionChangedEvent += CallbackObject.UpdateNotify;
             return 1;
         }
@@ -84,6 +86,7 @@ namespace RtdServer
 
         public void ServerTerminate()
         {
+            _Listner.CollectionChangedEvent -= _Callback.UpdateNotify;
             if (_Listner.aTimer != null)
                 _Listner.aTimer.Stop();
             if (_Listner.isActiveTimer != null)
@@ -94,7 +97,7 @@ namespace RtdServer
         {
             MarketWatchModel model = null;
             MarketDataListner.MarketWatchDict.TryGetValue(topic.Key, out model);
-            return model == null ? null : typeof(MarketWatchModel).GetProperty(topic.Member).GetValue(model);
+            return model == null ? null : typeof(MarketWatchModel).GetProperty(topic.Member)?.GetValue(model);
         }
     }
 }
