@@ -9,7 +9,7 @@ namespace Examples
 {
     // patterns <ohlc.csv>: prints each candle's date and the ChartPatternCalulator patterns found on it. Every public
     // pattern is asked: those of two or three candles with this candle as the latest (first argument), DojiStar with
-    // this candle as the 11th of 11 (the first with its look-back).
+    // the candles up to this one.
     static class PatternsExample
     {
         public static int Run(string[] args)
@@ -28,7 +28,7 @@ namespace Examples
                 {
                     int n = m.GetParameters().Length;
                     object[] a = m.GetParameters()[0].ParameterType.IsArray
-                        ? (i >= 10 ? new object[] { rows.Skip(i - 10).Take(11).ToArray(), 0 } : null)
+                        ? new object[] { rows.Take(i + 1).ToArray(), 0 }
                         : (i >= n - 1 ? Enumerable.Range(0, n).Select(k => (object)rows[i - k]).ToArray() : null);
                     if (a != null && (int)m.Invoke(null, a) == 1)
                         found.Add(m.Name);

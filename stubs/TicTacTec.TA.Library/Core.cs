@@ -2,7 +2,7 @@
 // It has only the members that AnalyticalServiceLib calls, with the signatures it calls them with, and computes
 // each indicator from its published definition (Wilder's RSI, ATR, ADX and parabolic SAR, Appel's MACD, Bollinger
 // bands, Williams %R, Lambert's CCI, the money flow index, Kaufman's KAMA, Ehlers' MAMA, Tillson's T3, and the
-// harami and dragonfly doji candles measured against the mean of the 10 candles before, as TA-Lib documents them).
+// harami and doji star candles measured against the mean of the 10 candles before, as TA-Lib documents them).
 // As in TA-Lib: outBegIdx is the first input index with a full look-back, outNBElement values are written from
 // output index 0, and both are 0 when there is nothing to write.
 using System;
@@ -155,17 +155,18 @@ namespace TicTacTec.TA.Library
             return EmitInt(startIdx, endIdx, 11, () => Harami(inOpen, inHigh, inLow, inClose, true), out outBegIdx, out outNBElement, outInteger);
         }
 
-        // +100 for a doji at the top of its range with a lower shadow that is not very short.
-        public static RetCode CdlDragonflyDoji(int startIdx, int endIdx, double[] inOpen, double[] inHigh, double[] inLow, double[] inClose, out int outBegIdx, out int outNBElement, int[] outInteger)
+        // A long body, then a doji whose body gaps away from it: +100 below a long black body, -100 above a long white one.
+        public static RetCode CdlDojiStar(int startIdx, int endIdx, double[] inOpen, double[] inHigh, double[] inLow, double[] inClose, out int outBegIdx, out int outNBElement, int[] outInteger)
         {
-            return EmitInt(startIdx, endIdx, 10, () =>
+            return EmitInt(startIdx, endIdx, 11, () =>
             {
-                double[] range = inHigh.Select((h, i) => h - inLow[i]).ToArray();
+                double[] body = inOpen.Select((o, i) => Math.Abs(inClose[i] - o)).ToArray(), range = inHigh.Select((h, i) => h - inLow[i]).ToArray();
                 return inOpen.Select((o, i) =>
                 {
-                    if (i < 10) return 0.0;
-                    double veryShort = 0.1 * W(range, i - 1, 10).Average(), top = Math.Max(o, inClose[i]), bottom = Math.Min(o, inClose[i]);
-                    return top - bottom <= veryShort && inHigh[i] - top < veryShort && bottom - inLow[i] > veryShort ? 100 : 0;
+                    if (i < 11 || body[i - 1] <= W(body, i - 2, 10).Average() || body[i] > 0.1 * W(range, i - 1, 10).Average()) return 0.0;
+                    bool white = inClose[i - 1] > inOpen[i - 1];
+                    if (white && Math.Min(o, inClose[i]) > inClose[i - 1]) return -100;
+                    return !white && Math.Max(o, inClose[i]) < inClose[i - 1] ? 100 : 0;
                 }).ToArray();
             }, out outBegIdx, out outNBElement, outInteger);
         }

@@ -38,16 +38,17 @@ namespace AnalyticalServiceLib.Tests
             Assert.Equal(0, ChartPatternCalulator.MorningStar(last, Candle(99, 99.5, 93.5, 94), first));
         }
 
-        // DojiStar asks the TA-Lib dragonfly doji for the first candle with its 10-candle look-back, the 11th.
+        // DojiStar asks the TA-Lib doji star of the latest candle: a long black body, then a doji whose body gaps below
+        // it, each measured against the 10 candles before.
         [Theory]
-        [InlineData(11, true, 1)]
-        [InlineData(11, false, 0)]
-        [InlineData(10, true, 0)]
-        [InlineData(12, true, 0)]
-        public void DojiStarLooksAtTheEleventhCandle(int count, bool dragonflyLast, int expected)
+        [InlineData(0, 98, 1)]
+        [InlineData(5, 98, 1)]
+        [InlineData(0, 101, 0)]
+        public void DojiStarLooksAtTheLatestCandle(int earlier, double doji, int expected)
         {
-            var candles = Enumerable.Range(0, count - 1).Select(i => Candle(100, 102, 98, 101)).ToList();
-            candles.Add(dragonflyLast ? Candle(100, 100.1, 95, 100.05) : Candle(100, 102, 98, 101));
+            var candles = Enumerable.Range(0, 10 + earlier).Select(i => Candle(100, 102, 98, 101)).ToList();
+            candles.Add(Candle(106, 106.5, 99.5, 100));
+            candles.Add(Candle(doji, doji + 0.5, doji - 0.5, doji + 0.05));
             Assert.Equal(expected, ChartPatternCalulator.DojiStar(candles.ToArray(), 1));
         }
     }

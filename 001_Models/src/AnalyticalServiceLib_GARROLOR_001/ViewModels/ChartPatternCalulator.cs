@@ -421,10 +421,10 @@ namespace AnalyticalServiceLib.ViewModels
                 var outInteger = new int[inClose.Length];
                 
 
-                var ret = Core.CdlDragonflyDoji(0, inClose.Length - 1, inClose, inLow, inOpen, inHigh, out OutBegIdx, out OutNbElement, outInteger);
+                var ret = Core.CdlDojiStar(0, inClose.Length - 1, inClose, inLow, inOpen, inHigh, out OutBegIdx, out OutNbElement, outInteger);
 
 
-                int dragonFlyDojDate = 0;
+                int dragonFlyDojDate = OutNbElement - 1;
                 int i = dragonFlyDojDate;
                 if (outInteger[i] == 100)
 
