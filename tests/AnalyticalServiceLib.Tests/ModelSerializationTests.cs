@@ -46,6 +46,15 @@ namespace AnalyticalServiceLib.Tests
         }
 
         [Fact]
+        public void SpreadContractKeepsTickSizeAndTradingSymbolApart()
+        {
+            var spread = new SpreadContractFile { _spd_TickSize1 = "0.05", _spd_TradingSym1 = "NIFTY24DECFUT" };
+            var back = RsJsonSerializer.JsonDeserialize<SpreadContractFile>(RsJsonSerializer.JsonSerializerObject(spread));
+            Assert.Equal("0.05", back._spd_TickSize1);
+            Assert.Equal("NIFTY24DECFUT", back._spd_TradingSym1);
+        }
+
+        [Fact]
         public void HealthScoreTotalsItsParts()
         {
             var model = new HealthScoreModel

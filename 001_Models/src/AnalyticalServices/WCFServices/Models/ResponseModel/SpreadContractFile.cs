@@ -325,14 +325,14 @@ namespace AnalyticalServiceLib.Models.ResponseModel
             set { spd_UnderlyingSym = value; }
         }
 
-        [JsonProperty("STS1")]
+        [JsonProperty("STSY1")]
         public string _spd_TradingSym1
         {
             get { return spd_TradingSym1; }
             set { spd_TradingSym1 = value; }
         }
 
-        [JsonProperty("STS2")]
+        [JsonProperty("STSY2")]
         public string _spd_TradingSym2
         {
             get { return spd_TradingSym2; }
