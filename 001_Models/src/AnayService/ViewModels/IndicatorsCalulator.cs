@@ -11,6 +11,7 @@ namespace AnalyticalServiceLib.ViewModels
 {
     public class IndicatorsCalulator
     {
+        [ThreadStatic]
         static IndicatiorDetails indDetails;
         public static double Calulate(IndicatiorDetails pindDetails, List<OHLCrwModel> _ohlcVal, string pSymbol)
         {
