@@ -59,13 +59,13 @@ namespace AnalyticalServiceLib.Tests
         {
             var model = new HealthScoreModel
             {
-                _FinancialParamter = new FinancialParamter { SALES_GROWTH = 1, EBITDA_MARGINS = 2, INTEREST_COVERAGE = 3 },
+                _FinancialParamter = new FinancialParamter { SALES_GROWTH = 1, EBITDA_MARGINS = 2, ASSETS_TURNOVER = 4, INTEREST_COVERAGE = 3 },
                 _QUALITY = new QUALITY { POST_TAX_ROCE = 4, NON_CASH_WC_SALES = 5 },
                 _STOCK_VALUATION = new STOCK_VALUATION { PE = 6, FCFF_YIELD = 7 }
             };
 
-            Assert.Equal(6, model._FinancialParamter.Total);
-            Assert.Equal(28, model.TOTAL);
+            Assert.Equal(10, model._FinancialParamter.Total);
+            Assert.Equal(32, model.TOTAL);
         }
     }
 }
