@@ -181,9 +181,9 @@ namespace DevExpress.Xpf.ExpressionEditor {
         }
 
         void OnPreviewRichEditTextInput(TextCompositionEventArgs e) {
-            if(string.IsNullOrEmpty(e.Text))
+            if(string.IsNullOrEmpty(e.Text) || e.Text.Length != 1)
                 return;
-            KeyPressEventArgs expressionsArgs = new KeyPressEventArgs(e.Text.ToCharArray().Single());
+            KeyPressEventArgs expressionsArgs = new KeyPressEventArgs(e.Text[0]);
             if(controller != null)
                 controller.OnKeyPress(expressionsArgs);
             e.Handled = expressionsArgs.Handled;
