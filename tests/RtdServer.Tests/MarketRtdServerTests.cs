@@ -140,6 +140,16 @@ namespace RtdServer.Tests
             Assert.Equal(new[] { "BBB" }, _Fx.Feed.LastSymbols);
         }
 
+        [Fact]
+        public void RecordWithoutTradeTimeLeavesTheRestOfTheReply()
+        {
+            File.WriteAllLines(_Fx.Quotes, new[] { Quote("AAA", 'N', "101.5", "110").Replace("10/12/2024 15:29:59", ""), Quote("BBB", 'N', "202.25", "210") });
+            Connect(1, "AAA", "LTP");
+            Connect(2, "BBB", "LTP");
+            WaitPolls(2);
+            Assert.Equal(new Dictionary<int, object> { { 1, 101.5f }, { 2, 202.25f } }, Refresh());
+        }
+
         [Theory]
         [InlineData('E', 120d, 120f)]
         [InlineData('N', 100d, null)]

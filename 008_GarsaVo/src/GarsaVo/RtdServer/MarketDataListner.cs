@@ -157,6 +157,7 @@ namespace RtdServer
         }
         private void RunActiveThis(object sender, ElapsedEventArgs e)
         {
+            RunActive();
             if (!connected)
             Reconnect();
         }
@@ -560,7 +561,7 @@ namespace RtdServer
                     {
                         char PktType = Convert.ToChar(lineSplit[1]);
                         string Key = ExchCode + "|" + SegCode + "|" + lineSplit[2];
-                        DateTime LTT = Convert.ToDateTime(lineSplit[20], culture);
+                        DateTime LTT = string.IsNullOrEmpty(lineSplit[20]) ? DateTime.MinValue : Convert.ToDateTime(lineSplit[20], culture);
 
                         MarketDataListner.MarketWatchDict.TryGetValue(Key, out objMarketWatchModel);
 
@@ -648,7 +649,7 @@ namespace RtdServer
                                     objMarketWatchModel.MWScripRow.ONE_WEEK_LOW = Low;
                                     objMarketWatchModel.MWScripRow.LOW = Low;
                                 }
-                                else if (objMarketWatchModel.MWScripRow.THREE_MONTH_LOW != 0 && LTP_NewValue <= objMarketWatchModel.MWScripRow.THREE_MONTH_LOW)
+                                else if (objMarketWatchModel.MWScripRow.THREE_MONTH_LOW != 0 && Low <= objMarketWatchModel.MWScripRow.THREE_MONTH_LOW)
                                 {
                                     objMarketWatchModel.BoolFlag = true;
                                     objMarketWatchModel.MWScripRow.THREE_MONTH_LOW = Low;
@@ -657,7 +658,7 @@ namespace RtdServer
                                     objMarketWatchModel.MWScripRow.ONE_WEEK_LOW = Low;
                                     objMarketWatchModel.MWScripRow.LOW = Low;
                                 }
-                                else if (objMarketWatchModel.MWScripRow.MONTHS_LOW != 0 && LTP_NewValue <= objMarketWatchModel.MWScripRow.MONTHS_LOW)
+                                else if (objMarketWatchModel.MWScripRow.MONTHS_LOW != 0 && Low <= objMarketWatchModel.MWScripRow.MONTHS_LOW)
                                 {
                                     objMarketWatchModel.BoolFlag = true;
                                     objMarketWatchModel.MWScripRow.MONTHS_LOW = Low;
@@ -665,14 +666,14 @@ namespace RtdServer
                                     objMarketWatchModel.MWScripRow.ONE_WEEK_LOW = Low;
                                     objMarketWatchModel.MWScripRow.LOW = Low;
                                 }
-                                else if (objMarketWatchModel.MWScripRow.TWO_WEEK_LOW != 0 && LTP_NewValue <= objMarketWatchModel.MWScripRow.TWO_WEEK_LOW)
+                                else if (objMarketWatchModel.MWScripRow.TWO_WEEK_LOW != 0 && Low <= objMarketWatchModel.MWScripRow.TWO_WEEK_LOW)
                                 {
                                     objMarketWatchModel.BoolFlag = true;
                                     objMarketWatchModel.MWScripRow.TWO_WEEK_LOW = Low;
                                     objMarketWatchModel.MWScripRow.ONE_WEEK_LOW = Low;
                                     objMarketWatchModel.MWScripRow.LOW = Low;
                                 }
-                                else if (objMarketWatchModel.MWScripRow.ONE_WEEK_LOW != 0 && LTP_NewValue <= objMarketWatchModel.MWScripRow.ONE_WEEK_LOW)
+                                else if (objMarketWatchModel.MWScripRow.ONE_WEEK_LOW != 0 && Low <= objMarketWatchModel.MWScripRow.ONE_WEEK_LOW)
                                 {
                                     objMarketWatchModel.BoolFlag = true;
                                     objMarketWatchModel.MWScripRow.ONE_WEEK_LOW = Low;
