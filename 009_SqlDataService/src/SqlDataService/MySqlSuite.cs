@@ -153,7 +153,7 @@ namespace SqlDataService
                 catch (Exception ex)
                 {
                     this.objtrans.Rollback();
-
+                    throw;
                 }
                 finally
                 {
@@ -177,7 +177,7 @@ namespace SqlDataService
                         throw new Exception("Parameter Names and Parameter Values do not Match");
                     cmd.Connection = con;
                     cmd.CommandTimeout = timeOut;
-                    cmd.CommandText = ProcName + ";";
+                    cmd.CommandText = ProcName;
                     cmd.CommandType = CommandType.StoredProcedure;
                     for (int i = 0; i < paramnames.Count; i++)
                     {
