@@ -44,7 +44,7 @@ namespace SqlDataService.Tests
         {
             DataSuite ds = WithTable(db, "batch");
             ds.ExecuteCommitQry(new[] { "INSERT INTO batch VALUES (1, 'A')", "INSERT INTO batch VALUES (2, 'B')" });
-            ds.ExecuteCommitQry(new[] { "INSERT INTO batch VALUES (3, 'C')", "INSERT INTO batch VALUES (1, 'dup')" });
+            Assert.ThrowsAny<DbException>(() => ds.ExecuteCommitQry(new[] { "INSERT INTO batch VALUES (3, 'C')", "INSERT INTO batch VALUES (1, 'dup')" }));
             Assert.Equal("3", ds.ExecuteQryConvertToString("SELECT SUM(id) FROM batch"));
         }
 

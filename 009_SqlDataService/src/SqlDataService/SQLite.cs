@@ -137,12 +137,15 @@ namespace SqlDataService
             catch (Exception ex)
             {
                 this.objtrans.Rollback();
+                throw;
 
             }
             finally
             {
                 if (cmd != null)
                     cmd.Dispose();
+                SqliteCon.Close();
+                SqliteCon.Dispose();
             }
             return iResutl;
         }
