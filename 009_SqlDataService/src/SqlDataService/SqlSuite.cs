@@ -140,7 +140,7 @@ namespace SqlDataService
             catch (Exception ex)
             {
                 this.objtrans.Rollback();
-
+                throw;
             }
             finally
             {
