@@ -403,7 +403,7 @@ namespace AnalyticalServiceLib.ViewModels
                 
                 
 
-                double[] inClose, inLow, inOpen, inHigh;
+                double[] inOpen, inHigh, inLow, inClose;
 
                 var OutBegIdx =0;
 
@@ -412,20 +412,19 @@ namespace AnalyticalServiceLib.ViewModels
 
                 lock (Data)
                 {
-                    inClose = Data.Select(p => p.Open).ToArray();
-                    inHigh = Data.Select(p => p.Close).ToArray();
-                    inLow = Data.Select(p => p.High).ToArray();
-                    inOpen = Data.Select(p => p.Low).ToArray();
+                    inOpen = Data.Select(p => p.Open).ToArray();
+                    inClose = Data.Select(p => p.Close).ToArray();
+                    inHigh = Data.Select(p => p.High).ToArray();
+                    inLow = Data.Select(p => p.Low).ToArray();
                 }
 
-                var outInteger = new int[inClose.Length];
+                var outInteger = new int[inOpen.Length];
                 
 
-                var ret = Core.CdlDojiStar(0, inClose.Length - 1, inClose, inLow, inOpen, inHigh, out OutBegIdx, out OutNbElement, outInteger);
+                var ret = Core.CdlDojiStar(0, inOpen.Length - 1, inOpen, inHigh, inLow, inClose, out OutBegIdx, out OutNbElement, outInteger);
 
 
-                int dragonFlyDojDate = OutNbElement - 1;
-                int i = dragonFlyDojDate;
+                int i = OutNbElement - 1;
                 if (outInteger[i] == 100)
 
                 {
