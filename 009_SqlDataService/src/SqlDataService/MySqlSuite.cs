@@ -46,59 +46,59 @@ namespace SqlDataService
         }
         public int ExecuteNonQuery(string Query)
         {
-            int iResutl = -1;
-            using (MySqlConnection SqliteCon = new MySqlConnection(SqlConString))
+            int iResult = -1;
+            using (MySqlConnection MySqlCon = new MySqlConnection(SqlConString))
             {
-                SqliteCon.Open();
+                MySqlCon.Open();
                 MySqlCommand cmd = new MySqlCommand(Query);
                 try
                 {
-                    cmd.Connection = SqliteCon;
-                    iResutl = cmd.ExecuteNonQuery();
+                    cmd.Connection = MySqlCon;
+                    iResult = cmd.ExecuteNonQuery();
                 }
                 catch (Exception ex)
                 {
-                    SqliteCon.Close();
-                    SqliteCon.Dispose();
+                    MySqlCon.Close();
+                    MySqlCon.Dispose();
                     cmd.Dispose();
                     throw ex;
 
                 }
                 finally
                 {
-                    SqliteCon.Close();
-                    SqliteCon.Dispose();
+                    MySqlCon.Close();
+                    MySqlCon.Dispose();
                     cmd.Dispose();
                 }
             }
-            return iResutl;
+            return iResult;
         }
         public string ExecuteQryConvertToString(string Query)
         {
             string strResult = string.Empty;
             System.Data.DataSet ds = new System.Data.DataSet();
 
-            using (MySqlConnection SqliteCon = new MySqlConnection(SqlConString))
+            using (MySqlConnection MySqlCon = new MySqlConnection(SqlConString))
             {
-                SqliteCon.Open();
+                MySqlCon.Open();
 
                 MySqlCommand cmd = new MySqlCommand(Query);
                 try
                 {
-                    cmd.Connection = SqliteCon;
+                    cmd.Connection = MySqlCon;
                     strResult = Convert.ToString(cmd.ExecuteScalar());
                 }
                 catch (Exception ex)
                 {
-                    SqliteCon.Close();
-                    SqliteCon.Dispose();
+                    MySqlCon.Close();
+                    MySqlCon.Dispose();
                     cmd.Dispose();
                     throw ex;
                 }
                 finally
                 {
-                    SqliteCon.Close();
-                    SqliteCon.Dispose();
+                    MySqlCon.Close();
+                    MySqlCon.Dispose();
                     cmd.Dispose();
                 }
             }
@@ -106,20 +106,20 @@ namespace SqlDataService
         }
         public void CloseConnection()
         {
-            MySqlConnection SqliteCon = null;
+            MySqlConnection MySqlCon = null;
             try
             {
-                if (SqliteCon != null && SqliteCon.State == System.Data.ConnectionState.Open)
+                if (MySqlCon != null && MySqlCon.State == System.Data.ConnectionState.Open)
                 {
-                    SqliteCon.Close();
+                    MySqlCon.Close();
                 }
 
             }
             catch (Exception ex) { throw ex; }
             finally
             {
-                if (SqliteCon != null)
-                    SqliteCon.Dispose();
+                if (MySqlCon != null)
+                    MySqlCon.Dispose();
             }
         }
         public void SetConnectionString(string _connString)
@@ -129,11 +129,11 @@ namespace SqlDataService
         public int ExecuteCommitQry(string[] Query)
         {
 
-            int iResutl = -1;
-            using (MySqlConnection SqliteCon = new MySqlConnection(SqlConString))
+            int iResult = -1;
+            using (MySqlConnection MySqlCon = new MySqlConnection(SqlConString))
             {
-                SqliteCon.Open();
-                this.objtrans = SqliteCon.BeginTransaction();
+                MySqlCon.Open();
+                this.objtrans = MySqlCon.BeginTransaction();
                 MySqlCommand cmd = null;
                 try
                 {
@@ -141,9 +141,9 @@ namespace SqlDataService
 
                     foreach (string sqry in Query)
                     {
-                        cmd = new MySqlCommand(sqry + ";", SqliteCon);
+                        cmd = new MySqlCommand(sqry + ";", MySqlCon);
                         cmd.Transaction = this.objtrans;
-                        iResutl = cmd.ExecuteNonQuery();
+                        iResult = cmd.ExecuteNonQuery();
                     }
 
                     this.objtrans.Commit();
@@ -163,7 +163,7 @@ namespace SqlDataService
                         cmd.Dispose();
                 }
             }
-            return iResutl;
+            return iResult;
         }
         public System.Data.DataSet ExecProcRetDataset(string ProcName, System.Collections.ArrayList paramnames, System.Collections.ArrayList paramvalues, int timeOut, out string errmsg)
         {

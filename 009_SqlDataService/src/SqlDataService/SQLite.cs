@@ -37,7 +37,7 @@ namespace SqlDataService
         }
         public int ExecuteNonQuery(string Query)
         {
-            int iResutl = -1;
+            int iResult = -1;
             SqliteCon = new SQLiteConnection(SqlConString);
             SqliteCon.Open();
             SQLiteCommand sqlcmd = new SQLiteCommand(SqliteCon);
@@ -45,7 +45,7 @@ namespace SqlDataService
             sqlcmd.CommandText = Query;
             try
             {
-                iResutl = sqlcmd.ExecuteNonQuery();
+                iResult = sqlcmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -59,7 +59,7 @@ namespace SqlDataService
                 sqlcmd.Dispose();
             }
 
-            return iResutl;
+            return iResult;
         }
         public string ExecuteQryConvertToString(string Query)
         {
@@ -110,7 +110,7 @@ namespace SqlDataService
         }
         public int ExecuteCommitQry(string[] Query)
         {
-            int iResutl = -1;
+            int iResult = -1;
 
             SQLiteConnection SqliteCon = new SQLiteConnection(SqlConString);
             SqliteCon.Open();
@@ -127,7 +127,7 @@ namespace SqlDataService
                 {
                     cmd = new SQLiteCommand(sqry, SqliteCon);
                     cmd.Transaction = this.objtrans;
-                    iResutl = cmd.ExecuteNonQuery();
+                    iResult = cmd.ExecuteNonQuery();
                 }
 
                 this.objtrans.Commit();
@@ -147,7 +147,7 @@ namespace SqlDataService
                 SqliteCon.Close();
                 SqliteCon.Dispose();
             }
-            return iResutl;
+            return iResult;
         }
         public System.Data.DataSet ExecProcRetDataset(string ProcName, System.Collections.ArrayList paramnames, System.Collections.ArrayList paramvalues, int timeOut, out string errmsg)
         {

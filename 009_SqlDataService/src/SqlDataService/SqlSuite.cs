@@ -50,9 +50,9 @@ namespace SqlDataService
         }
         public System.Data.DataSet ExecuteQry(string Query)
         {
-            SqlConnection SqliteCon = new SqlConnection(SqlConString);
-            SqliteCon.Open();
-            SqlDataAdapter ad = new SqlDataAdapter(Query, SqliteCon);
+            SqlConnection SqlCon = new SqlConnection(SqlConString);
+            SqlCon.Open();
+            SqlDataAdapter ad = new SqlDataAdapter(Query, SqlCon);
             ad.SelectCommand.CommandTimeout = this.CommandTimeout;
             try
             {
@@ -65,19 +65,19 @@ namespace SqlDataService
             finally
             {
                 ad.Dispose();
-                SqliteCon.Close();
+                SqlCon.Close();
             }
 
         }
         public int ExecuteNonQuery(string Query)
         {
-            int iResutl = -1;
-            SqlConnection SqliteCon = new SqlConnection(SqlConString);
-            SqliteCon.Open();
-            SqlCommand cmd = new SqlCommand(Query, SqliteCon);
+            int iResult = -1;
+            SqlConnection SqlCon = new SqlConnection(SqlConString);
+            SqlCon.Open();
+            SqlCommand cmd = new SqlCommand(Query, SqlCon);
             try
             {
-                iResutl = cmd.ExecuteNonQuery();
+                iResult = cmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -86,20 +86,20 @@ namespace SqlDataService
             }
             finally
             {
-                SqliteCon.Close();
-                SqliteCon.Dispose();
+                SqlCon.Close();
+                SqlCon.Dispose();
                 cmd.Dispose();
             }
 
-            return iResutl;
+            return iResult;
         }
         public string ExecuteQryConvertToString(string Query)
         {
-            SqlConnection SqliteCon = new SqlConnection(SqlConString);
-            SqliteCon.Open();
+            SqlConnection SqlCon = new SqlConnection(SqlConString);
+            SqlCon.Open();
             string strResult = string.Empty;
             System.Data.DataSet ds = new System.Data.DataSet();
-            SqlCommand cmd = new SqlCommand(Query, SqliteCon);
+            SqlCommand cmd = new SqlCommand(Query, SqlCon);
             try
             {
                 strResult = Convert.ToString(cmd.ExecuteScalar());
@@ -113,13 +113,13 @@ namespace SqlDataService
             finally
             {
                 cmd.Dispose();
-                SqliteCon.Close();
+                SqlCon.Close();
             }
             return strResult;
         }
         public int ExecuteCommitQry(string[] MultiQuery)
         {
-            int iResutl = -1;
+            int iResult = -1;
 
             GetConnection();
             this.objtrans = SqlConObject.BeginTransaction();
@@ -132,7 +132,7 @@ namespace SqlDataService
                 {
                     cmd = new SqlCommand(sqry, SqlConObject);
                     cmd.Transaction = this.objtrans;
-                    iResutl = cmd.ExecuteNonQuery();
+                    iResult = cmd.ExecuteNonQuery();
                 }
 
                 this.objtrans.Commit();
@@ -147,7 +147,7 @@ namespace SqlDataService
                 if(cmd!=null)
                 cmd.Dispose();
             }
-            return iResutl;
+            return iResult;
         }
         public void CloseConnection()
         {
@@ -167,14 +167,14 @@ namespace SqlDataService
         public System.Data.DataSet ExecProcRetDataset(string ProcName, System.Collections.ArrayList paramnames, System.Collections.ArrayList paramvalues, int timeOut, out string errmsg)
         {
 
-            SqlConnection SqliteCon = new SqlConnection(SqlConString);
-            SqliteCon.Open();
+            SqlConnection SqlCon = new SqlConnection(SqlConString);
+            SqlCon.Open();
 
             try
             {
                 errmsg = "";
                 System.Data.DataSet ds = new System.Data.DataSet();
-                SqlCommand cmd = new SqlCommand(ProcName, SqliteCon);
+                SqlCommand cmd = new SqlCommand(ProcName, SqlCon);
                 cmd.CommandTimeout = timeOut;
                 cmd.CommandType = CommandType.StoredProcedure;
 
@@ -192,8 +192,8 @@ namespace SqlDataService
             catch (Exception ex) { throw ex; }
             finally
             {
-                SqliteCon.Dispose();
-                SqliteCon.Close();
+                SqlCon.Dispose();
+                SqlCon.Close();
             }
 
         }
