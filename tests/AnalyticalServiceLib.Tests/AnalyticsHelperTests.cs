@@ -9,7 +9,7 @@ using Xunit;
 
 namespace AnalyticalServiceLib.Tests
 {
-    // J6: RSGenericFunction helpers, Tech_calculation.calculate and PremNDiscRes.
+    // RSGenericFunction helpers, Tech_calculation.calculate and PremNDiscRes.
     public class AnalyticsHelperTests
     {
         [Fact]

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace AnalyticalServiceLib.Tests
 {
-    // J3: OHLCCalculation.GetDataIntraday on a tick file; J4: OHLCManager on a stream of ticks.
+    // OHLCCalculation.GetDataIntraday on a tick file; OHLCManager on a stream of ticks.
     public class CandleTests
     {
         // ticks (time, open, high, low, close, volume) as the tick file holds them: a header line, then one OHLCrwModel JSON per line

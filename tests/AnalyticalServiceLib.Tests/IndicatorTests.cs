@@ -8,7 +8,7 @@ using Xunit;
 
 namespace AnalyticalServiceLib.Tests
 {
-    // J1: IndicatorsCalulator computes an indicator (through the TA-Lib stand-in) on a list of candles as IndicatiorDetails says.
+    // IndicatorsCalulator computes an indicator (through the TA-Lib stand-in) on a list of candles as IndicatiorDetails says.
     public class IndicatorTests
     {
         // Candles around each close: open c-1, high c+2, low c-3.

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AnalyticalServiceLib.Tests
 {
-    // J7: the request and response models go through RsJsonSerializer and come back as they went.
+    // The request and response models go through RsJsonSerializer and come back as they went.
     public class ModelSerializationTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace AnalyticalServiceLib.Tests
 {
-    // J5: OptionGeeksCalculator (Black-Scholes greeks, theoretical price and implied volatility).
+    // OptionGeeksCalculator (Black-Scholes greeks, theoretical price and implied volatility).
     public class OptionGeekTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace AnalyticalServiceLib.Tests
 {
-    // J2: ChartPatternCalulator tells whether candles show a pattern (1) or not (0).
+    // ChartPatternCalulator tells whether candles show a pattern (1) or not (0).
     public class PatternTests
     {
         static OHLCrwModel Candle(double open, double high, double low, double close)

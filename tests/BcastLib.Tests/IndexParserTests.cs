@@ -14,7 +14,7 @@ using Xunit;
 
 namespace BcastLib.Tests
 {
-    // J8: IndexParser as a caller joins it, handing in itself as publisher and repository.
+    // IndexParser as a caller joins it, handing in itself as publisher and repository.
     public class IndexParserTests : IPublisher, IRepository
     {
         readonly List<COMMNSTRUCT> published = new List<COMMNSTRUCT>();
