@@ -29,12 +29,12 @@ namespace BcastLib.Parser
             try
             {
                 INT_BROADCAST_HEADER structureHeader = new INT_BROADCAST_HEADER();
-                var recLen = (short)(System.Runtime.InteropServices.Marshal.SizeOf(structureHeader));
+                var recLen = System.Runtime.InteropServices.Marshal.SizeOf(structureHeader);
                 structureHeader = StaticCall.ByteArrayToStructure<INT_BROADCAST_HEADER>(data, recLen);
                 if (structureHeader.MsgCode == 8050)
                 {
                     INT_MULTIPLE_INDEX_BCAST intIndex = new INT_MULTIPLE_INDEX_BCAST();
-                    int intensize = (short)(System.Runtime.InteropServices.Marshal.SizeOf(intIndex));
+                    int intensize = System.Runtime.InteropServices.Marshal.SizeOf(intIndex);
                     intIndex = StaticCall.ByteArrayToStructure<INT_MULTIPLE_INDEX_BCAST>(data, intensize);
                     uint id;
                     IndexIDNameMapping.TryGetValue(intIndex.sIndexName.Trim().ToUpper(), out id);
@@ -47,11 +47,10 @@ namespace BcastLib.Parser
                     {
                         return;
                     }
-                    var lastIndex = IndexArr[index];
                     IndexArr[index] = intIndex;
                     INDEX_STRUCT indexStr = new INDEX_STRUCT();
 
-                    var reqLen = (short)(System.Runtime.InteropServices.Marshal.SizeOf(indexStr));
+                    var reqLen = System.Runtime.InteropServices.Marshal.SizeOf(indexStr);
 
                     indexStr.bHeader.MsgCode = 5;
                     indexStr.bHeader.MsgLength = (byte)reqLen;
@@ -97,7 +96,7 @@ namespace BcastLib.Parser
                     var intIndex = IndexArr[index];
                     INDEX_STRUCT indexStr = new INDEX_STRUCT();
 
-                    var reqLen = (short)(System.Runtime.InteropServices.Marshal.SizeOf(indexStr));
+                    var reqLen = System.Runtime.InteropServices.Marshal.SizeOf(indexStr);
 
                     indexStr.bHeader.MsgCode = 5;
                     indexStr.bHeader.MsgLength = (byte)reqLen;

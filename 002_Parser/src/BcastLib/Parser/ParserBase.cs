@@ -29,7 +29,7 @@ namespace BcastLib.Parser
             try
             {
                 INT_BROADCAST_HEADER structureHeader = new INT_BROADCAST_HEADER();
-                var recLen = (short)(System.Runtime.InteropServices.Marshal.SizeOf(structureHeader));
+                var recLen = System.Runtime.InteropServices.Marshal.SizeOf(structureHeader);
                 structureHeader = StaticCall.ByteArrayToStructure<INT_BROADCAST_HEADER>(data, recLen);
                 LogError.Log_Err("Message Code:" + structureHeader.MsgCode, new Exception("Data Length:" + data.Length), LogLevel.FATAL);
                 Count++;
