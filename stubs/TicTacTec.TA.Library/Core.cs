@@ -163,7 +163,7 @@ namespace TicTacTec.TA.Library
                 double[] body = inOpen.Select((o, i) => Math.Abs(inClose[i] - o)).ToArray(), range = inHigh.Select((h, i) => h - inLow[i]).ToArray();
                 return inOpen.Select((o, i) =>
                 {
-                    if (i < 11 || body[i - 1] <= W(body, i - 2, 10).Average() || body[i] > 0.1 * W(range, i - 1, 10).Average()) return 0.0;
+                    if (i < 11 || !LongBody(body, i - 1) || !DojiBody(body, range, i)) return 0.0;
                     bool white = inClose[i - 1] > inOpen[i - 1];
                     if (white && Math.Min(o, inClose[i]) > inClose[i - 1]) return -100;
                     return !white && Math.Max(o, inClose[i]) < inClose[i - 1] ? 100 : 0;
@@ -177,8 +177,8 @@ namespace TicTacTec.TA.Library
             return o.Select((v, i) =>
             {
                 if (i < 11) return 0.0;
-                bool firstLong = body[i - 1] > W(body, i - 2, 10).Average();
-                bool secondSmall = cross ? body[i] <= 0.1 * W(range, i - 1, 10).Average() : body[i] <= W(body, i - 1, 10).Average();
+                bool firstLong = LongBody(body, i - 1);
+                bool secondSmall = cross ? DojiBody(body, range, i) : body[i] <= W(body, i - 1, 10).Average();
                 bool inside = Math.Max(v, c[i]) < Math.Max(o[i - 1], c[i - 1]) && Math.Min(v, c[i]) > Math.Min(o[i - 1], c[i - 1]);
                 return firstLong && secondSmall && inside ? (c[i - 1] < o[i - 1] ? 100 : -100) : 0;
             }).ToArray();
@@ -215,6 +215,12 @@ namespace TicTacTec.TA.Library
 
         // The n values of x ending at index i.
         static ArraySegment<double> W(double[] x, int i, int n) { return new ArraySegment<double>(x, i - n + 1, n); }
+
+        // TA-Lib's candle settings: a long body is longer than the mean body of the 10 candles before it, a doji's body
+        // at most a tenth of their mean range.
+        static bool LongBody(double[] body, int i) { return body[i] > W(body, i - 1, 10).Average(); }
+
+        static bool DojiBody(double[] body, double[] range, int i) { return body[i] <= 0.1 * W(range, i - 1, 10).Average(); }
 
         static double[] Nan(int length) { return Enumerable.Repeat(double.NaN, length).ToArray(); }
 
