@@ -76,6 +76,17 @@ namespace AnalyticalServiceLib.Tests
         }
 
         [Fact]
+        public void SeriesOfSeveralOutputsGiveTheirFirst()
+        {
+            // WCL price = (H + L + 2C) / 4 = C - 0.25 on these candles; the series keeps NaN where TA-Lib gives no value.
+            var wcl = Ind("WCLPRICE", "", 'C', 5);
+            Assert.Equal(11.75, IndicatorsCalulator.Calulate(wcl, Rows(10, 11, 12), "SBIN"), 9);
+            Assert.Equal(new[] { 10.75, 11.75 }, IndicatorsCalulator.CalulateRetArr(wcl, Rows(10, 11, 12), "SBIN").Skip(1));
+            // Two standard deviations of the last five closes 10..14 = 2 * sqrt(2), though the series is shorter than twice the period.
+            Assert.Equal(2 * Math.Sqrt(2), IndicatorsCalulator.Calulate(Ind("STDDEVIATION", "", 'C', 5), Rows(20, 10, 11, 12, 13, 14), "SBIN"), 9);
+        }
+
+        [Fact]
         public void AvgTypeMustBeAnMATypeName()
         {
             Assert.Throws<ArgumentException>(() => Ind("MVGAVG", "sma", 'C', 5));

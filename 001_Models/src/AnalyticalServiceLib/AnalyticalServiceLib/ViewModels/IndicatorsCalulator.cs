@@ -50,31 +50,31 @@ namespace AnalyticalServiceLib.ViewModels
             }
             if (indDetails.IndicatorType == "WCLPRICE")
             {
-                WCLPRICE(_ohlcVal);
+                lstVal = WCLPRICE(_ohlcVal);
             }
             else if (indDetails.IndicatorType == "STDDEVIATION")
             {
-                StdDeviation(_ohlcVal);
+                lstVal = StdDeviation(_ohlcVal);
             }
             else if (indDetails.IndicatorType == "PARABOLICSAR")
             {
-                ParabolicSar(_ohlcVal);
+                lstVal = ParabolicSar(_ohlcVal);
             }
             else if (indDetails.IndicatorType == "BollingerBands")
             {
-                BollinBand(_ohlcVal);
+                lstVal = BollinBand(_ohlcVal);
             }
             else if (indDetails.IndicatorType == "CDLHARAMICROSS")
             {
-                CdlHaramiCross(_ohlcVal);
+                lstVal = CdlHaramiCross(_ohlcVal);
             }
             else if (indDetails.IndicatorType == "CDLHARAMI")
             {
-                CdlHarami(_ohlcVal);
+                lstVal = CdlHarami(_ohlcVal);
             }
             else if (indDetails.IndicatorType == "MACD")
             {
-                MACD(_ohlcVal);
+                lstVal = MACD(_ohlcVal);
             }
                
             else if (indDetails.IndicatorType == "ROC")
@@ -94,7 +94,12 @@ namespace AnalyticalServiceLib.ViewModels
             }
             else if (indDetails.IndicatorType == "STOCHRSI")
             {
-                STOCHRSI(_ohlcVal);
+                lstVal = STOCHRSI(_ohlcVal);
+            }
+            if (lstVal.Count > 0)
+            {
+                double[] pRes = (double[])lstVal[0];
+                return pRes[pRes.Length - 1];
             }
             return 0.00;
         }
@@ -145,32 +150,34 @@ namespace AnalyticalServiceLib.ViewModels
             }
             if (indDetails.IndicatorType == "WCLPRICE")
             {
-                WCLPRICE(_ohlcVal);
+                lstVal = WCLPRICE(_ohlcVal);
             }
             else if (indDetails.IndicatorType == "STDDEVIATION")
             {
-                StdDeviation(_ohlcVal);
+                lstVal = StdDeviation(_ohlcVal);
             }
             else if (indDetails.IndicatorType == "PARABOLICSAR")
             {
-                ParabolicSar(_ohlcVal);
+                lstVal = ParabolicSar(_ohlcVal);
             }
             else if (indDetails.IndicatorType == "BollingerBands")
             {
-                BollinBand(_ohlcVal);
+                lstVal = BollinBand(_ohlcVal);
             }
             else if (indDetails.IndicatorType == "CDLHARAMICROSS")
             {
-                CdlHaramiCross(_ohlcVal);
+                lstVal = CdlHaramiCross(_ohlcVal);
             }
             else if (indDetails.IndicatorType == "CDLHARAMI")
             {
-                CdlHarami(_ohlcVal);
+                lstVal = CdlHarami(_ohlcVal);
             }
             else if (indDetails.IndicatorType == "MACD")
             {
-                MACD(_ohlcVal);
+                lstVal = MACD(_ohlcVal);
             }
+            if (lstVal.Count > 0)
+                return (double[])lstVal[0];
             return new double[0] ;
         }
 
@@ -202,7 +209,7 @@ namespace AnalyticalServiceLib.ViewModels
 
                 double[] _dRes;
 
-                if (outNbElement > outBegIdx)
+                if (outNbElement > 0)
                 {
                     _dRes = new double[C.Length];
                     for (int i = 0; i <= outBegIdx; i++)
@@ -274,7 +281,7 @@ namespace AnalyticalServiceLib.ViewModels
                 double[] _dRes1;
                 double[] _dRes2;
 
-                if (_outNBElement > _outBegIdx)
+                if (_outNBElement > 0)
                 {
                     _dRes = new double[_Val.Length];
                     _dRes1 = new double[_Val.Length];
@@ -365,7 +372,7 @@ namespace AnalyticalServiceLib.ViewModels
                 double[] _dRes;
                 double[] _dRes1;
                 double[] _dRes2;
-                if (_outNBElement > _outBegIdx)
+                if (_outNBElement > 0)
                 {
                     _dRes = new double[_Val.Length];
                     _dRes1 = new double[_Val.Length];
@@ -438,7 +445,7 @@ namespace AnalyticalServiceLib.ViewModels
 
                 double[] _dRes;
 
-                if (outNbElement > outBegIdx)
+                if (outNbElement > 0)
                 {
                     _dRes = new double[C.Length]; 
                     for (int i = 0; i <= outBegIdx; i++)
@@ -490,7 +497,7 @@ namespace AnalyticalServiceLib.ViewModels
 
                 double[] _dRes;
 
-                if (outNbElement > outBegIdx)
+                if (outNbElement > 0)
                 {
                     _dRes = new double[H.Length];
                     for (int i = 0; i <= outBegIdx; i++)
@@ -552,7 +559,7 @@ namespace AnalyticalServiceLib.ViewModels
 
                 double[] _dRes;
 
-                if (outNbElement > outBegIdx)
+                if (outNbElement > 0)
                 {
                     _dRes = new double[_Val.Length];
                     for (int i = 0; i <= outBegIdx; i++)
@@ -601,7 +608,7 @@ namespace AnalyticalServiceLib.ViewModels
 
                 double[] _dRes;
 
-                if (outNbElement > outBegIdx)
+                if (outNbElement > 0)
                 {
                     _dRes = new double[C.Length];
                     for (int i = 0; i <= outBegIdx; i++)
@@ -791,7 +798,7 @@ namespace AnalyticalServiceLib.ViewModels
                 double[] _dRes;
                 double[] _dRes1;
 
-                if (_outNBElement > _outBegIdx)
+                if (_outNBElement > 0)
                 {
                     _dRes = new double[_Val.Length];
                     _dRes1 = new double[_Val.Length];
