@@ -58,6 +58,19 @@ namespace SqlDataService.Tests
         }
 
         [Fact]
+        public void ExecProcBulkInsertsTheTableOnSQLite()
+        {
+            DataSuite ds = WithTable(DBEnum.SQLLite, "scrips");
+            DataTable dt = new DataTable("scrips");
+            dt.Columns.Add("symbol");
+            dt.Columns.Add("id", typeof(int));
+            dt.Rows.Add("NIFTY", 1);
+            dt.Rows.Add("BANKNIFTY", 2);
+            ds.ExecProcBulk(dt);
+            Assert.Equal("BANKNIFTY", ds.ExecuteQryConvertToString("SELECT symbol FROM scrips WHERE id = 2"));
+        }
+
+        [Fact]
         public void ExecProcRetDatasetPassesInParameterOnMariaDb()
         {
             DataSuite ds = new DataSuite(DBEnum.MySql, MySqlConn);

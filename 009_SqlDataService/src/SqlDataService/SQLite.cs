@@ -208,28 +208,37 @@ namespace SqlDataService
         public void ExecProcBulk(System.Data.DataTable dataTable)
         {
 
-            SqlConnection dbConnection = new SqlConnection(SqlConString);
+            SQLiteConnection dbConnection = new SQLiteConnection(SqlConString);
             dbConnection.Open();
             try
             {
-                using (SqlBulkCopy bulkCopy = new SqlBulkCopy(dbConnection))
+                using (SQLiteTransaction bulkTrans = dbConnection.BeginTransaction())
+                using (SQLiteCommand bulkCopy = new SQLiteCommand(dbConnection))
                 {
-                    bulkCopy.DestinationTableName = dataTable.TableName;
-
+                    string cols = "", vals = "";
                     foreach (DataColumn cn in dataTable.Columns)
                     {
-                        bulkCopy.ColumnMappings.Add(cn.ColumnName, cn.ColumnName);
+                        cols += (cn.Ordinal > 0 ? "," : "") + "[" + cn.ColumnName + "]";
+                        vals += (cn.Ordinal > 0 ? "," : "") + "@p" + cn.Ordinal;
+                        bulkCopy.Parameters.Add(new SQLiteParameter("@p" + cn.Ordinal));
                     }
+                    bulkCopy.CommandText = "INSERT INTO " + dataTable.TableName + " (" + cols + ") VALUES (" + vals + ")";
+                    bulkCopy.Transaction = bulkTrans;
 
-                    bulkCopy.WriteToServer(dataTable);
-
+                    foreach (DataRow row in dataTable.Rows)
+                    {
+                        foreach (DataColumn cn in dataTable.Columns)
+                            bulkCopy.Parameters[cn.Ordinal].Value = row[cn];
+                        bulkCopy.ExecuteNonQuery();
+                    }
+                    bulkTrans.Commit();
                 }
             }
             catch (Exception ex) { throw ex; }
             finally
             {
-                dbConnection.Dispose();
                 dbConnection.Close();
+                dbConnection.Dispose();
             }
         }
     }
